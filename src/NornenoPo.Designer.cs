@@ -1,0 +1,982 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using DevExpress.XtraReports.UI;
+using System.Drawing.Printing;
+using Fennoren.ShopaidInterfaces;
+using Fennoren.Web.Util4POPrint;
+using DevExpress.XtraReports.Parameters;
+using Fennoren.ShopaidExceptions;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraPrinting.HtmlExport;
+using DevExpress.XtraPrinting.HtmlExport.Native;
+using DevExpress.XtraPrinting.HtmlExport.Control;
+using DevExpress.XtraPrinting.HtmlExport.Control.Native;
+
+namespace Fennoren.PO.Transaction
+{
+    public partial class NornenoPo : DevExpress.XtraReports.UI.XtraReport
+    {
+        internal virtual DevExpress.XtraReports.UI.XRTableCell saddress1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _saddress1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _saddress1 = value;
+            }
+        }
+        internal virtual XRTableRow XrTableRow13
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow13;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow13 = value;
+            }
+        }
+        internal virtual XRTableCell saddress2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _saddress2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _saddress2 = value;
+            }
+        }
+        internal virtual XRTableRow XrTableRow14
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow14;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow14 = value;
+            }
+        }
+        internal virtual XRTableCell saddress3
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _saddress3;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _saddress3 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow15
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow15;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow15 = value;
+            }
+        }
+        internal virtual XRTableCell spin
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _spin;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _spin = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow25
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow25;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow25 = value;
+            }
+        }
+        internal virtual XRTableCell stele
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _stele;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _stele = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell2 = value;
+            }
+        }
+        internal virtual XRTable XrTable7
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTable7;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTable7 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow10
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow10;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow10 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell10
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell10;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell10 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow16
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow16;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow16 = value;
+            }
+        }
+        internal virtual XRTableCell baddress1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _baddress1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _baddress1 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow17
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow17;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow17 = value;
+            }
+        }
+        internal virtual XRTableCell baddress2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _baddress2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _baddress2 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow18
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow18;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow18 = value;
+            }
+        }
+        internal virtual XRTableCell baddress3
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _baddress3;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _baddress3 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow19
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow19;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow19 = value;
+            }
+        }
+        internal virtual XRTableCell bpin
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _bpin;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _bpin = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow26
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow26;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow26 = value;
+            }
+        }
+        internal virtual XRTableCell btele
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _btele;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _btele = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow29
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow29;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow29 = value;
+            }
+        }
+        internal virtual XRTableCell billcst
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _billcst;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _billcst = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableCell XrTableCell6
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell6;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell6 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTable XrTable8
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTable8;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTable8 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow20
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow20;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow20 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell12
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell12;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell12 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow21
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow21;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow21 = value;
+            }
+        }
+        internal virtual XRTableCell daddress1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _daddress1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _daddress1 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow22
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow22;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow22 = value;
+            }
+        }
+        internal virtual XRTableCell daddress2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _daddress2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _daddress2 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow23
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow23;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow23 = value;
+            }
+        }
+        internal virtual XRTableCell daddress3
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _daddress3;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _daddress3 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow24
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow24;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow24 = value;
+            }
+        }
+        internal virtual XRTableCell dpin
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _dpin;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _dpin = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow27
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow27;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow27 = value;
+            }
+        }
+        internal virtual XRTableCell dtele
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _dtele;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _dtele = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTable XrTable2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTable2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTable2 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow3
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow3;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow3 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell5
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell5;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell5 = value;
+            }
+        }
+        internal virtual XRLabel lblbname
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _lblbname;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _lblbname = value;
+            }
+        }
+        internal virtual XRLabel cellbaddress
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _cellbaddress;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _cellbaddress = value;
+            }
+        }
+        internal virtual XRLabel cellbaddress1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _cellbaddress1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _cellbaddress1 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.DetailReportBand DetailReport1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _DetailReport1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _DetailReport1 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.DetailBand Detail2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _Detail2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Detail2 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTable XrTable12
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTable12;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTable12 = value;
+            }
+        }
+        internal virtual DevExpress.XtraReports.UI.XRTableRow XrTableRow34
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow34;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow34 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell30
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell30;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell30 = value;
+            }
+        }
+        internal virtual XRLabel XrLabel1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrLabel1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrLabel1 = value;
+            }
+        }
+        internal virtual XRLabel cellbrandnames
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _cellbrandnames;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _cellbrandnames = value;
+            }
+        }
+        internal virtual XRLabel XrLabel3
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrLabel3;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrLabel3 = value;
+            }
+        }
+        internal virtual XRLabel XrLabel2
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrLabel2;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrLabel2 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell38
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell38;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell38 = value;
+            }
+        }
+        internal virtual XRTable TblTax
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _TblTax;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TblTax = value;
+            }
+        }
+        internal virtual XRTableRow XrTableRow38
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow38;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow38 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell1 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell41
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell41;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell41 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell40
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell40;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell40 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell4
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell4;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell4 = value;
+            }
+        }
+        internal virtual XRTableRow XrTableRow40
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow40;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow40 = value;
+            }
+        }
+        internal virtual XRTableCell supcst
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _supcst;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _supcst = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell17
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell17;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell17 = value;
+            }
+        }
+        internal virtual XRTableCell cellgender
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _cellgender;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _cellgender = value;
+            }
+        }
+        internal virtual XRPictureBox XrPictureBox1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrPictureBox1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrPictureBox1 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell23
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell23;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell23 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell34
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell34;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell34 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell42
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell42;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell42 = value;
+            }
+        }
+        internal virtual XRTableCell XrTableCell43
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableCell43;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableCell43 = value;
+            }
+        }
+        internal virtual XRTableRow XrTableRow35
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow35;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow35 = value;
+            }
+        }
+        internal virtual XRTableCell suptin
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _suptin;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _suptin = value;
+            }
+        }
+        internal virtual XRTableRow XrTableRow36
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _XrTableRow36;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _XrTableRow36 = value;
+            }
+        }
+        internal virtual XRTableCell billtin
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _billtin;
+            }
+            [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _billtin = value;
+            }
+        }
+    }
+}
