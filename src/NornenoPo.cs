@@ -1,0 +1,10 @@
+namespace Fennoren.PO.Transaction
+{
+    public partial class NornenoPo
+    {
+        public NornenoPo()
+        {
+            InitializeComponent();
+        }
+    }
+}
